@@ -11,10 +11,10 @@ namespace C1.Win.FlexGrid
         SaveMergedRanges = 16,
         LoadMergedRanges = 32,
         /// <summary>
-        /// Combines SaveMergedRanges and LoadMergedRanges (16 + 32); HasFlag with it is true only
+        /// Combines SaveMergedRanges and LoadMergedRanges; HasFlag with it is true only
         /// when both bits are set.
         /// </summary>
-        IncludeMergedRanges = 48,
+        IncludeMergedRanges = SaveMergedRanges | LoadMergedRanges,
         NoFreezing = 64,
         OpenXml = 128,
         Outline = 256,
