@@ -1,6 +1,3 @@
-using C1.Win.FlexGrid;
-using GrapeCity.Common;
-
 #region C1WinProductInfo
 internal static class VersionInfo {
 
